@@ -170,52 +170,6 @@ namespace Create
         }
     }
 }
-namespace ALBEVAN
-{
-    public class PnPEntity
-    {
-        /// <summary>
-        /// 取得或設定裝置名稱
-        /// </summary>
-        public string Name { get; set; }
-        /// <summary>
-        /// 取得或設定裝置類型
-        /// </summary>
-        public string ShortName { get; set; }
-        /// <summary>
-        /// 取得或設定裝置描述
-        /// </summary>
-        public string Description { get; set; }
-        /// <summary>
-        /// 取得或設定裝置驅動程式類型
-        /// </summary>
-        public string DriverType { get; set; }
-        /// <summary>
-        /// 取得或設定設備類型
-        /// </summary>
-        public string DeviceType { get; set; }
-        /// <summary>
-        /// 取得或設定廠商代號
-        /// </summary>
-        public string VID { get; set; }
-        /// <summary>
-        /// 取得或設定產品代號
-        /// </summary>
-        public string PID { get; set; }
-        /// <summary>
-        /// 取得或設定設備代號
-        /// </summary>
-        public string DeviceID { get; set; }
-        /// <summary>
-        /// 取得或設定裝置相容的裝置代號
-        /// </summary>
-        public string[] CompatibleID { get; set; }
-        /// <summary>
-        /// 取得或設定裝置使用的服務名稱
-        /// </summary>
-        public string Service { get; set; }
-    }
-}
 namespace FindMSR
 {
     class Program

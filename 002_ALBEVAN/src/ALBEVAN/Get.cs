@@ -1,5 +1,7 @@
 using System.Collections.Generic;
 using System.IO.Ports;
+using System.Management;
+using System.Text.RegularExpressions;
 using System.Threading;
 
 namespace ALBEVAN
@@ -51,6 +53,66 @@ namespace ALBEVAN
             // found at 19200 may not be cleared.
             ClearVFD("COM5");
             ClearVFD("COM6");
+            return pnp;
+        }
+
+        /// <summary>
+        /// Magnetic stripe readers known by their USB vendor and product ids: ShortName, VID, PID,
+        /// DeviceType, DriverType, VendorName.
+        /// </summary>
+        private static readonly string[][] MSRTable =
+        {
+            new string[] { "IDTKB",   "0ACD", "2030", "MSR", "USB-KB",  "IDTech" },
+            new string[] { "IDTHID",  "0ACD", "2010", "MSR", "USB-HID", "IDTech" },
+            new string[] { "HK20HID", "1667", "001A", "MSR", "USB-HID", "GIGATMS" },
+            new string[] { "HK20KB",  "1667", "0019", "MSR", "USB-KB",  "GIGATMS" },
+            new string[] { "HK50KB",  "1667", "0039", "MSR", "USB-KB",  "GIGATMS" },
+            new string[] { "HK50COM", "1667", "0035", "MSR", "COM",     "GIGATMS" },
+            new string[] { "MSR600U", "0483", "572B", "MSR", "USB-HID", "MSR600U" },
+        };
+
+        /// <summary>
+        /// Lists every attached reader of MSRTable found among the Plug and Play devices, in the
+        /// order WMI gives them; the list is empty if none is attached.
+        /// </summary>
+        public static List<PnPEntity> MSR()
+        {
+            List<PnPEntity> pnp = new List<PnPEntity>();
+
+            ManagementObjectSearcher searcher = new ManagementObjectSearcher("SELECT * FROM Win32_PnPEntity");
+            foreach (ManagementObject mo in searcher.Get())
+            {
+                string DeviceID = (mo["DeviceID"] ?? "").ToString();
+                foreach (string[] m in MSRTable)
+                {
+                    if (DeviceID.ToUpper().IndexOf("VID_" + m[1] + "&PID_" + m[2]) < 0)
+                    {
+                        continue;
+                    }
+                    PnPEntity e = new PnPEntity();
+                    e.ShortName = m[0];
+                    e.VID = m[1];
+                    e.PID = m[2];
+                    e.DeviceType = m[3];
+                    e.DriverType = m[4];
+                    e.VendorName = m[5];
+                    e.Name = (mo["Name"] ?? "").ToString();
+                    e.Description = (mo["Description"] ?? "").ToString();
+                    e.DeviceID = DeviceID;
+                    e.CompatibleID = mo["CompatibleID"] as string[];
+                    e.Service = (mo["Service"] ?? "").ToString();
+                    if (e.DriverType == "COM")
+                    {
+                        // A port device is named as "... (COM3)"; FindMSR reads the port and speed
+                        // back from PID as "COM3:9600".
+                        e.Port = Regex.Match(e.Name, @"\((COM\d+)\)").Groups[1].Value;
+                        e.BaudRate = "9600";
+                        e.PID = e.Port + ":" + e.BaudRate;
+                    }
+                    pnp.Add(e);
+                    break;
+                }
+            }
             return pnp;
         }
 
@@ -153,17 +215,47 @@ namespace ALBEVAN
             this.BaudRate = "";
         }
 
+        /// <summary>
+        /// 取得或設定裝置名稱
+        /// </summary>
         public string Name { get; set; }
+        /// <summary>
+        /// 取得或設定裝置類型
+        /// </summary>
         public string ShortName { get; set; }
+        /// <summary>
+        /// 取得或設定裝置描述
+        /// </summary>
         public string Description { get; set; }
+        /// <summary>
+        /// 取得或設定裝置驅動程式類型
+        /// </summary>
         public string DriverType { get; set; }
+        /// <summary>
+        /// 取得或設定設備類型
+        /// </summary>
         public string DeviceType { get; set; }
+        /// <summary>
+        /// 取得或設定設備代號
+        /// </summary>
         public string DeviceID { get; set; }
+        /// <summary>
+        /// 取得或設定裝置相容的裝置代號
+        /// </summary>
         public string[] CompatibleID { get; set; }
         public string CAT { get; set; }
+        /// <summary>
+        /// 取得或設定廠商代號
+        /// </summary>
         public string VID { get; set; }
+        /// <summary>
+        /// 取得或設定產品代號
+        /// </summary>
         public string PID { get; set; }
         public string VendorName { get; set; }
+        /// <summary>
+        /// 取得或設定裝置使用的服務名稱
+        /// </summary>
         public string Service { get; set; }
         public string Firmware { get; set; }
         public string Port { get; set; }
