@@ -11,12 +11,12 @@ build:
 	cc -O2 -Wall -o bin/wd2027 stubs/WD2027/wd2027.c
 	cc -O2 -Wall -shared -fPIC -o bin/modemlines.so stubs/WD2027/modemlines.c -ldl
 
-# The tests get a registry, settings and a display of their own.
+# The tests get a registry, settings and a display of their own, and open the WD2027 stand-in.
 test: build
 	dotnet build --nologo -v q tests/POSTools.Tests.csproj
 	set -o pipefail; scratch=$$(mktemp -d); \
-	MONO_REGISTRY_PATH=$$scratch/registry XDG_DATA_HOME=$$scratch/data XDG_CONFIG_HOME=$$scratch/config \
-	xvfb-run -a mono $(XUNIT) tests/bin/Debug/net48/POSTools.Tests.dll -parallel none < /dev/null | tee $$scratch/out; \
+	LD_PRELOAD=$$PWD/bin/modemlines.so MONO_REGISTRY_PATH=$$scratch/registry XDG_DATA_HOME=$$scratch/data XDG_CONFIG_HOME=$$scratch/config \
+	xvfb-run -a mono $(XUNIT) tests/bin/Debug/net48/POSTools.Tests.dll -parallel none -noshadow < /dev/null | tee $$scratch/out; \
 	rc=$$?; sed -n 's/.*Total: \([0-9]*\), Errors: \([0-9]*\), Failed: \([0-9]*\).*/\1 \2 \3/p' $$scratch/out | \
 	awk '{ print $$1 - $$2 - $$3 " passed, " $$2 + $$3 " failed" }'; rm -rf $$scratch; exit $$rc
 
