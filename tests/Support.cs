@@ -138,12 +138,12 @@ namespace POSTools.Tests
         }
 
         /// <summary>
-        /// Lets the form handle what was posted to it until done() or five seconds pass.
+        /// Lets the form handle what was posted to it until done() or the time (ms) passes.
         /// </summary>
-        public static void Pump(Func<bool> done)
+        public static void Pump(Func<bool> done, int time = 5000)
         {
             Stopwatch watch = Stopwatch.StartNew();
-            while (!done() && watch.ElapsedMilliseconds < 5000)
+            while (!done() && watch.ElapsedMilliseconds < time)
             {
                 Application.DoEvents();
                 System.Threading.Thread.Sleep(10);

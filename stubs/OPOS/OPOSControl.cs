@@ -4,6 +4,7 @@
 // close, check health, DirectIO and the event queue that FreezeEvents holds.
 using System;
 using System.Collections.Generic;
+using System.Threading;
 using Microsoft.Win32;
 
 namespace OposControl_CCO
@@ -23,6 +24,10 @@ namespace OposControl_CCO
 
         private readonly string deviceClass;
         private readonly List<Action> held = new List<Action>();
+        /// <summary>
+        /// The thread that opened the device, where its events are delivered.
+        /// </summary>
+        protected SynchronizationContext context;
         private bool deviceEnabled;
         private bool freezeEvents;
 
@@ -104,6 +109,7 @@ namespace OposControl_CCO
             ServiceObjectVersion = 1014000;
             OpenResult = 0;
             State = OPOS_S_IDLE;
+            context = SynchronizationContext.Current;
             return Result(OPOS_SUCCESS);
         }
 
@@ -188,7 +194,23 @@ namespace OposControl_CCO
             Deliver();
         }
 
-        protected virtual void Deliver()
+        /// <summary>
+        /// Events reach the application after the call that raised them, through the message
+        /// queue of the thread that opened the device.
+        /// </summary>
+        protected void Deliver()
+        {
+            if (context != null)
+            {
+                context.Post(delegate { DeliverNow(); }, null);
+            }
+            else
+            {
+                DeliverNow();
+            }
+        }
+
+        protected virtual void DeliverNow()
         {
             while (!freezeEvents && held.Count > 0)
             {

@@ -22,7 +22,6 @@ namespace OposMSR_CCO
         /// Swipes taken and not yet delivered, each as its tracks with their sentinels.
         /// </summary>
         private readonly List<string[]> swipes = new List<string[]>();
-        private SynchronizationContext context;
         private Thread reader;
         private bool dataEventEnabled;
 
@@ -67,7 +66,6 @@ namespace OposMSR_CCO
             int rc = base.Open(DeviceName);
             if (rc == OPOS_SUCCESS && (reader == null || !reader.IsAlive))
             {
-                context = SynchronizationContext.Current;
                 reader = new Thread(ReadInput);
                 reader.IsBackground = true;
                 reader.Start(Console.In);
@@ -146,9 +144,9 @@ namespace OposMSR_CCO
             return tracks;
         }
 
-        protected override void Deliver()
+        protected override void DeliverNow()
         {
-            base.Deliver();
+            base.DeliverNow();
             if (FreezeEvents || !dataEventEnabled || swipes.Count == 0)
             {
                 return;
