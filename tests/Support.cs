@@ -111,9 +111,12 @@ namespace POSTools.Tests
         public static string Answer(Action action, DialogResult answer, Action<Form> fill = null)
         {
             string seen = "";
+            bool busy = false;
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += delegate
             {
+                if (busy) return;
+                busy = true;
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
                 {
                     if (f.Modal && f.Visible)
@@ -124,6 +127,7 @@ namespace POSTools.Tests
                         f.DialogResult = answer;
                     }
                 }
+                busy = false;
             };
             timer.Start();
             try
