@@ -1,5 +1,5 @@
 # Builds everything into bin/ and runs the tests (see README.md).
-XUNIT = $(HOME)/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe
+XUNIT = $(or $(NUGET_PACKAGES),$(HOME)/.nuget/packages)/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe
 SHELL = /bin/bash
 
 .PHONY: build test clean

@@ -15,11 +15,11 @@ namespace OposControl_CCO
     {
         protected const int OPOS_SUCCESS = 0;
         protected const int OPOS_E_CLOSED = 101;
-        protected const int OPOS_E_NOTCLAIMED = 103;
+        private const int OPOS_E_NOTCLAIMED = 103;
         protected const int OPOS_E_DISABLED = 105;
         protected const int OPOS_E_ILLEGAL = 106;
         protected const int OPOS_E_NOEXIST = 109;
-        protected const int OPOS_S_CLOSED = 1;
+        private const int OPOS_S_CLOSED = 1;
         private const int OPOS_S_IDLE = 2;
 
         private readonly string deviceClass;
@@ -64,7 +64,7 @@ namespace OposControl_CCO
             get { return deviceEnabled; }
             set
             {
-                if (Result(State == OPOS_S_CLOSED ? OPOS_E_CLOSED : Claimed ? OPOS_SUCCESS : OPOS_E_NOTCLAIMED) == OPOS_SUCCESS)
+                if (Owned() == OPOS_SUCCESS)
                 {
                     deviceEnabled = value;
                 }
@@ -129,7 +129,7 @@ namespace OposControl_CCO
             return Result(OPOS_SUCCESS);
         }
 
-        public int Close()
+        public virtual int Close()
         {
             if (State == OPOS_S_CLOSED)
             {
@@ -175,6 +175,14 @@ namespace OposControl_CCO
         protected int Ready()
         {
             return Result(State == OPOS_S_CLOSED ? OPOS_E_CLOSED : deviceEnabled ? OPOS_SUCCESS : OPOS_E_DISABLED);
+        }
+
+        /// <summary>
+        /// 0 when the device is claimed, else the code of what is missing; sets ResultCode.
+        /// </summary>
+        protected int Owned()
+        {
+            return Result(State == OPOS_S_CLOSED ? OPOS_E_CLOSED : Claimed ? OPOS_SUCCESS : OPOS_E_NOTCLAIMED);
         }
 
         protected int Result(int Code)

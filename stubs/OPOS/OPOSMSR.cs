@@ -73,9 +73,15 @@ namespace OposMSR_CCO
             return rc;
         }
 
+        public override int Close()
+        {
+            swipes.Clear();
+            return base.Close();
+        }
+
         public int ClearInput()
         {
-            int rc = Result(State == OPOS_S_CLOSED ? OPOS_E_CLOSED : Claimed ? OPOS_SUCCESS : OPOS_E_NOTCLAIMED);
+            int rc = Owned();
             if (rc == OPOS_SUCCESS)
             {
                 swipes.Clear();

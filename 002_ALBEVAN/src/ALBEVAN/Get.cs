@@ -58,17 +58,17 @@ namespace ALBEVAN
 
         /// <summary>
         /// Magnetic stripe readers known by their USB vendor and product ids: ShortName, VID, PID,
-        /// DeviceType, DriverType, VendorName.
+        /// DriverType, VendorName.
         /// </summary>
         private static readonly string[][] MSRTable =
         {
-            new string[] { "IDTKB",   "0ACD", "2030", "MSR", "USB-KB",  "IDTech" },
-            new string[] { "IDTHID",  "0ACD", "2010", "MSR", "USB-HID", "IDTech" },
-            new string[] { "HK20HID", "1667", "001A", "MSR", "USB-HID", "GIGATMS" },
-            new string[] { "HK20KB",  "1667", "0019", "MSR", "USB-KB",  "GIGATMS" },
-            new string[] { "HK50KB",  "1667", "0039", "MSR", "USB-KB",  "GIGATMS" },
-            new string[] { "HK50COM", "1667", "0035", "MSR", "COM",     "GIGATMS" },
-            new string[] { "MSR600U", "0483", "572B", "MSR", "USB-HID", "MSR600U" },
+            new string[] { "IDTKB",   "0ACD", "2030", "USB-KB",  "IDTech" },
+            new string[] { "IDTHID",  "0ACD", "2010", "USB-HID", "IDTech" },
+            new string[] { "HK20HID", "1667", "001A", "USB-HID", "GIGATMS" },
+            new string[] { "HK20KB",  "1667", "0019", "USB-KB",  "GIGATMS" },
+            new string[] { "HK50KB",  "1667", "0039", "USB-KB",  "GIGATMS" },
+            new string[] { "HK50COM", "1667", "0035", "COM",     "GIGATMS" },
+            new string[] { "MSR600U", "0483", "572B", "USB-HID", "MSR600U" },
         };
 
         /// <summary>
@@ -93,9 +93,9 @@ namespace ALBEVAN
                     e.ShortName = m[0];
                     e.VID = m[1];
                     e.PID = m[2];
-                    e.DeviceType = m[3];
-                    e.DriverType = m[4];
-                    e.VendorName = m[5];
+                    e.DeviceType = "MSR";
+                    e.DriverType = m[3];
+                    e.VendorName = m[4];
                     e.Name = (mo["Name"] ?? "").ToString();
                     e.Description = (mo["Description"] ?? "").ToString();
                     e.DeviceID = DeviceID;
