@@ -84,12 +84,13 @@ namespace POSTools.Tests
         }
 
         /// <summary>
-        /// Starts a program of the build with the test's registry and settings, and returns it
-        /// once started.
+        /// Starts a program of the build in a folder, with the test's environment (its registry).
         /// </summary>
         public static Process Start(string folder, string program, string arguments)
         {
-            ProcessStartInfo info = new ProcessStartInfo(program.EndsWith(".exe") ? "mono" : Path.Combine(Bin, program), program.EndsWith(".exe") ? Path.Combine(Bin, program) + " " + arguments : arguments);
+            bool managed = program.EndsWith(".exe");
+            string path = Path.Combine(Bin, program);
+            ProcessStartInfo info = new ProcessStartInfo(managed ? "mono" : path, (managed ? path + " " : "") + arguments);
             info.WorkingDirectory = folder;
             info.UseShellExecute = false;
             info.RedirectStandardOutput = true;
