@@ -1,6 +1,8 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using Xunit;
@@ -71,6 +73,34 @@ namespace POSTools.Tests
                 "\"CONNECTOR\"=\"USBHID/0acd/2010\"",
                 "",
             }, File.ReadAllLines(file));
+        }
+
+        [Fact]
+        public void ExportSetting_FromTheTypeMenu_LeavesTheTreeAndItsSelection()
+        {
+            Support.Device("CashDrawer", "cd01", "XCASH.XCASH1");
+            form = Support.MainForm();
+            TreeNode type = Support.Select(form, "CashDrawer");
+            ContextMenuStrip menu = Support.Field<ContextMenuStrip>(form, "MenuStripType");
+            menu.Show(type.TreeView, new Point(10, 10));
+            Application.DoEvents();
+
+            // The item is clicked as the mouse does: a move onto it, a button down and up, sent to
+            // the menu.
+            Rectangle item = Support.Field<ToolStripMenuItem>(form, "MenuExportDevice").Bounds;
+            IntPtr at = (IntPtr)(((item.Top + item.Height / 2) << 16) | (item.Left + item.Width / 2));
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+            string seen = Support.Answer(delegate
+            {
+                foreach (int message in new[] { 0x0200, 0x0201, 0x0202 })
+                {
+                    wndProc.Invoke(menu, new object[] { Message.Create(menu.Handle, message, (IntPtr)(message & 1), at) });
+                }
+                Application.DoEvents();
+            }, DialogResult.Cancel);
+
+            Assert.Equal("[Save Device setting...]", seen);
+            Assert.Same(type, Support.Field<TreeView>(form, "treeView1").SelectedNode);
         }
 
         private void Opened()

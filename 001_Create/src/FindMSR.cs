@@ -16,9 +16,9 @@ namespace Create
 
             RegistryKey HKLM = Registry.LocalMachine;
             // The key is created first through LocalMachine so that every following SetValue
-            // writes into an existing key under HKEY_LOCAL_MACHINE; the returned key object is not
-            // kept.
-            HKLM.CreateSubKey(regBase);
+            // writes into an existing key under HKEY_LOCAL_MACHINE; the returned key object is
+            // closed at once.
+            HKLM.CreateSubKey(regBase).Close();
 
             // Registry.SetValue needs the full path starting with the hive name, while
             // CreateSubKey works relative to LocalMachine, so the same path is rebuilt with the
@@ -55,7 +55,7 @@ namespace Create
             string regBase = @"SOFTWARE\OLEforRetail\ServiceOPOS\MSR\" + DeviceName;
 
             RegistryKey HKLM = Registry.LocalMachine;
-            HKLM.CreateSubKey(regBase);
+            HKLM.CreateSubKey(regBase).Close();
 
             regBase = @"HKEY_LOCAL_MACHINE\" + regBase;
             Registry.SetValue(regBase, "", "MSR.USB.1", RegistryValueKind.String); ;
@@ -73,7 +73,7 @@ namespace Create
             string regBase = @"SOFTWARE\OLEforRetail\ServiceOPOS\MSR\" + DeviceName;
 
             RegistryKey HKLM = Registry.LocalMachine;
-            HKLM.CreateSubKey(regBase);
+            HKLM.CreateSubKey(regBase).Close();
 
             regBase = @"HKEY_LOCAL_MACHINE\" + regBase;
             Registry.SetValue(regBase, "", "GIGATMS.OPOSMSR.Service", RegistryValueKind.String);
@@ -100,7 +100,7 @@ namespace Create
             string regBase = @"SOFTWARE\OLEforRetail\ServiceOPOS\MSR\" + DeviceName;
 
             RegistryKey HKLM = Registry.LocalMachine;
-            HKLM.CreateSubKey(regBase);
+            HKLM.CreateSubKey(regBase).Close();
 
             regBase = @"HKEY_LOCAL_MACHINE\" + regBase;
             Registry.SetValue(regBase, "", "GIGATMS.OPOSMSR.Service", RegistryValueKind.String);
@@ -127,7 +127,7 @@ namespace Create
             string regBase = @"SOFTWARE\OLEforRetail\ServiceOPOS\MSR\" + DeviceName;
 
             RegistryKey HKLM = Registry.LocalMachine;
-            HKLM.CreateSubKey(regBase);
+            HKLM.CreateSubKey(regBase).Close();
 
             regBase = @"HKEY_LOCAL_MACHINE\" + regBase;
             Registry.SetValue(regBase, "", "IDTechMMII.USBKB", RegistryValueKind.String);
@@ -137,7 +137,7 @@ namespace Create
             // device key, and that subkey must exist before its values are written.
             regBase = @"SOFTWARE\OLEforRetail\ServiceOPOS\MSR\" + DeviceName + @"\CONNECTOR";
 
-            HKLM.CreateSubKey(regBase);
+            HKLM.CreateSubKey(regBase).Close();
 
             regBase = @"HKEY_LOCAL_MACHINE\" + regBase;
             // The connector string names the interface type, then the USB vendor and product
@@ -153,7 +153,7 @@ namespace Create
             string regBase = @"SOFTWARE\OLEforRetail\ServiceOPOS\MSR\" + DeviceName;
 
             RegistryKey HKLM = Registry.LocalMachine;
-            HKLM.CreateSubKey(regBase);
+            HKLM.CreateSubKey(regBase).Close();
 
             regBase = @"HKEY_LOCAL_MACHINE\" + regBase;
             Registry.SetValue(regBase, "", "IDTechMMII.USBHID", RegistryValueKind.String);
@@ -161,7 +161,7 @@ namespace Create
 
             regBase = @"SOFTWARE\OLEforRetail\ServiceOPOS\MSR\" + DeviceName + @"\CONNECTOR";
 
-            HKLM.CreateSubKey(regBase);
+            HKLM.CreateSubKey(regBase).Close();
 
             regBase = @"HKEY_LOCAL_MACHINE\" + regBase;
             Registry.SetValue(regBase, "CONNECTOR", "USBHID/0acd/2010", RegistryValueKind.String);

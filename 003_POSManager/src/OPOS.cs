@@ -26,7 +26,13 @@ namespace OPOS
         /// </summary>
         public string Service
         {
-            get { return Registry.ClassesRoot.OpenSubKey("OPOS." + DeviceType) == null ? "" : "OPOS." + DeviceType; }
+            get
+            {
+                using (RegistryKey key = Registry.ClassesRoot.OpenSubKey("OPOS." + DeviceType))
+                {
+                    return key == null ? "" : "OPOS." + DeviceType;
+                }
+            }
         }
 
         public string Location
@@ -41,14 +47,16 @@ namespace OPOS
         {
             get
             {
-                RegistryKey key = Registry.LocalMachine.OpenSubKey(SO.ServiceOPOS + DeviceType);
-                if (key == null) return null;
-                List<SO> list = new List<SO>();
-                foreach (string name in key.GetSubKeyNames())
+                using (RegistryKey key = Registry.LocalMachine.OpenSubKey(SO.ServiceOPOS + DeviceType))
                 {
-                    list.Add(new SO { DeviceType = DeviceType, DeviceName = name });
+                    if (key == null) return null;
+                    List<SO> list = new List<SO>();
+                    foreach (string name in key.GetSubKeyNames())
+                    {
+                        list.Add(new SO { DeviceType = DeviceType, DeviceName = name });
+                    }
+                    return list;
                 }
-                return list;
             }
         }
 
@@ -60,15 +68,17 @@ namespace OPOS
         {
             get
             {
-                RegistryKey key = Registry.LocalMachine.OpenSubKey(SO.ServiceOPOS + DeviceType);
-                if (key == null) return null;
-                List<SO> list = new List<SO>();
-                foreach (string name in key.GetValueNames())
+                using (RegistryKey key = Registry.LocalMachine.OpenSubKey(SO.ServiceOPOS + DeviceType))
                 {
-                    if (name == "") continue;
-                    list.Add(new SO { DeviceType = DeviceType, DeviceName = (key.GetValue(name) ?? "").ToString(), LDNName = name });
+                    if (key == null) return null;
+                    List<SO> list = new List<SO>();
+                    foreach (string name in key.GetValueNames())
+                    {
+                        if (name == "") continue;
+                        list.Add(new SO { DeviceType = DeviceType, DeviceName = (key.GetValue(name) ?? "").ToString(), LDNName = name });
+                    }
+                    return list;
                 }
-                return list;
             }
         }
     }
@@ -111,8 +121,10 @@ namespace OPOS
 
         private string Read(string ValueName)
         {
-            RegistryKey key = DeviceName == "" ? null : Registry.LocalMachine.OpenSubKey(ServiceOPOS + DeviceType + @"\" + DeviceName);
-            return key == null ? "" : (key.GetValue(ValueName) ?? "").ToString();
+            using (RegistryKey key = DeviceName == "" ? null : Registry.LocalMachine.OpenSubKey(ServiceOPOS + DeviceType + @"\" + DeviceName))
+            {
+                return key == null ? "" : (key.GetValue(ValueName) ?? "").ToString();
+            }
         }
 
         /// <summary>
@@ -120,10 +132,15 @@ namespace OPOS
         /// </summary>
         internal static string ServerPath(string ProgID, string Server)
         {
-            RegistryKey progKey = ProgID == "" ? null : Registry.ClassesRoot.OpenSubKey(ProgID + @"\CLSID");
-            string clsid = progKey == null ? "" : (progKey.GetValue("") ?? "").ToString();
-            RegistryKey serverKey = clsid == "" ? null : Registry.ClassesRoot.OpenSubKey(@"CLSID\" + clsid + @"\" + Server);
-            return serverKey == null ? "" : (serverKey.GetValue("") ?? "").ToString();
+            string clsid;
+            using (RegistryKey progKey = ProgID == "" ? null : Registry.ClassesRoot.OpenSubKey(ProgID + @"\CLSID"))
+            {
+                clsid = progKey == null ? "" : (progKey.GetValue("") ?? "").ToString();
+            }
+            using (RegistryKey serverKey = clsid == "" ? null : Registry.ClassesRoot.OpenSubKey(@"CLSID\" + clsid + @"\" + Server))
+            {
+                return serverKey == null ? "" : (serverKey.GetValue("") ?? "").ToString();
+            }
         }
     }
 }

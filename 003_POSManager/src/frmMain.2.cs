@@ -17,7 +17,7 @@ namespace POSManager
             switch (tbox.Text)
             {
                 case "2000": ToolTip2.SetToolTip(tbox, "Unknown"); break;
-                case "2001": ToolTip2.SetToolTip(tbox, "OnOff"); break;
+                case "2001": ToolTip2.SetToolTip(tbox, "Online"); break;
                 case "2002": ToolTip2.SetToolTip(tbox, "Off"); break;
                 case "2003": ToolTip2.SetToolTip(tbox, "Off Line"); break;
                 case "2004": ToolTip2.SetToolTip(tbox, "Off / Off Line"); break;
@@ -473,6 +473,7 @@ namespace POSManager
                         RegKey.DeleteValue(LDName);
                     }
                 }
+                RegKey.Close();
 
                 //OPOS Device
                 try
@@ -502,6 +503,7 @@ namespace POSManager
 
                 //제어판 >> OPOS >> 수정의 LDN
                 RegKey.DeleteValue(LDNName);
+                RegKey.Close();
                 
            
                 //OPOS Scan
@@ -759,12 +761,12 @@ namespace POSManager
             PropertyInfo[] PInfo = device.GetType().GetProperties();
             foreach (PropertyInfo P in PInfo)
             {
-                // Unlike UpdateProprety, a getter that throws or returns null is not caught here
-                // and aborts the save.
+                // As in UpdateProprety, a getter that throws or returns null gives an empty value.
                 if (P.Name.IndexOf("IOPOS") != 0)
                 {
                     string Name = P.Name;
-                    string Value = P.GetValue(device, null).ToString();
+                    string Value;
+                    try { Value = P.GetValue(device, null).ToString(); } catch { Value = ""; };
 
                     // Names are padded to 28 characters so the colons line up in the file. Longer
                     // names push their colon further right.
@@ -774,55 +776,55 @@ namespace POSManager
                 }
             }
 
-            // The writer is not wrapped in using, so an exception while writing leaves the file
-            // open until finalization.
-            StreamWriter sr = new StreamWriter(FileName);
-
-            sr.Write(treeView1.SelectedNode.ToolTipText);
-            
-            sr.WriteLine("");
-            sr.WriteLine("");
-            sr.WriteLine("Properties ==================================================================");
-            for (int i = 0; i < listA.Items.Count; i++)
+            // The writer is closed by using, also when an exception stops the writing.
+            using (StreamWriter sr = new StreamWriter(FileName))
             {
-                sr.WriteLine(listA.Items[i].ToString());
-            }
+                sr.Write(treeView1.SelectedNode.ToolTipText);
 
-            sr.WriteLine("");
-            sr.WriteLine("Capability ==================================================================");
-            for (int i = 0; i < listB.Items.Count; i++)
-            {
-                sr.WriteLine(listB.Items[i].ToString());
+                sr.WriteLine("");
+                sr.WriteLine("");
+                sr.WriteLine("Properties ==================================================================");
+                for (int i = 0; i < listA.Items.Count; i++)
+                {
+                    sr.WriteLine(listA.Items[i].ToString());
+                }
+
+                sr.WriteLine("");
+                sr.WriteLine("Capability ==================================================================");
+                for (int i = 0; i < listB.Items.Count; i++)
+                {
+                    sr.WriteLine(listB.Items[i].ToString());
+                }
             }
-            sr.Close();
         }
 
         private void WriteLogFile(string FileName)
         {
             string LogText;
 
-            StreamWriter sr = new StreamWriter(FileName);
-            sr.WriteLine("CO Information");
-            // The parent node's tooltip is written as the control object information and the
-            // selected node's tooltip as the service object information, so a node is expected to
-            // be selected and to have a parent.
-            sr.Write(treeView1.SelectedNode.Parent.ToolTipText);
-
-            sr.WriteLine("");
-            sr.WriteLine("SO Information");
-            sr.Write(treeView1.SelectedNode.ToolTipText);
-
-            sr.WriteLine("");
-            sr.WriteLine("");
-            sr.WriteLine("Execution Log ==================================================================");
-            foreach (ListViewItem LVItem in listView1.Items)
+            using (StreamWriter sr = new StreamWriter(FileName))
             {
-                // This depends on the listView1 column order: SubItems[2] is the timestamp and
-                // SubItems[1] the result, as added by ShowResult and ShowProprety.
-                LogText = string.Format("{0} [{1}] {2} : {3}", LVItem.SubItems[2].Text, LVItem.ImageKey.PadRight(9, ' '), LVItem.Text.PadRight(26, ' '), LVItem.SubItems[1].Text); ;
-                sr.WriteLine(LogText);
+                sr.WriteLine("CO Information");
+                // The parent node's tooltip is written as the control object information and the
+                // selected node's tooltip as the service object information, so a node is expected to
+                // be selected and to have a parent.
+                sr.Write(treeView1.SelectedNode.Parent.ToolTipText);
+
+                sr.WriteLine("");
+                sr.WriteLine("SO Information");
+                sr.Write(treeView1.SelectedNode.ToolTipText);
+
+                sr.WriteLine("");
+                sr.WriteLine("");
+                sr.WriteLine("Execution Log ==================================================================");
+                foreach (ListViewItem LVItem in listView1.Items)
+                {
+                    // This depends on the listView1 column order: SubItems[2] is the timestamp and
+                    // SubItems[1] the result, as added by ShowResult and ShowProprety.
+                    LogText = string.Format("{0} [{1}] {2} : {3}", LVItem.SubItems[2].Text, LVItem.ImageKey.PadRight(9, ' '), LVItem.Text.PadRight(26, ' '), LVItem.SubItems[1].Text); ;
+                    sr.WriteLine(LogText);
+                }
             }
-            sr.Close();
         }
 
         private void MenuCheckHealth_Click(object sender, System.EventArgs e)

@@ -500,7 +500,7 @@ namespace POSManager
                     CstmColor.Color = Properties.Settings.Default.BackColor;
 
                     // If the dialog is cancelled the saved colour and the other items are left as
-                    // they are.
+                    // they are, and the custom item is unchecked again.
                     if(CstmColor.ShowDialog() == DialogResult.OK)
                        {
 				      		   Properties.Settings.Default.BackColor    = CstmColor.Color;
@@ -510,6 +510,7 @@ namespace POSManager
                            MenuCyan.Checked     = false;
                            MenuRed.Checked      = false;
                        }
+                    else { MenuCustom.Checked = false; }
                     break;
             }
             ColorChangeFlag = false;
@@ -565,8 +566,9 @@ namespace POSManager
                 process = System.Diagnostics.Process.Start("regedit.exe","/e " + filename + " " + key);
                 // Blocks the UI thread until regedit exits.
                 process.WaitForExit();
+                process.Dispose();
             }
-            catch (Exception) { process.Dispose(); }
+            catch (Exception ex) { process.Dispose(); MessageBox.Show(ex.Message, "Export Setting", MessageBoxButtons.OK, MessageBoxIcon.Error); }
         }
 
       private void MenuAddNewMSR_Click(object sender, EventArgs e)

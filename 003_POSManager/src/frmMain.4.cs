@@ -2856,7 +2856,6 @@ namespace POSManager
             this.MenuStripType.RenderMode = System.Windows.Forms.ToolStripRenderMode.Professional;
             this.MenuStripType.ShowImageMargin = false;
             this.MenuStripType.Size = new System.Drawing.Size(146, 82);
-            this.MenuStripType.Click += new System.EventHandler(this.MenuScan_Click);
             //
             // MenuNewDevice
             //

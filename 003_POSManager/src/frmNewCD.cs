@@ -53,7 +53,7 @@ namespace POSManager
             }
 
             string subKey = "SOFTWARE\\OLEforRetail\\ServiceOPOS\\CashDrawer\\" + txtDeviceName.Text;
-            Registry.LocalMachine.CreateSubKey(subKey);
+            Registry.LocalMachine.CreateSubKey(subKey).Close();
             subKey = @"HKEY_LOCAL_MACHINE\" + subKey;
 
             Registry.SetValue(subKey, "", cmbProgID.Text, RegistryValueKind.String);

@@ -32,6 +32,7 @@ namespace POSManager
                 {
                     cmbPort.Items.Add(TempReg.GetValue(strPat, ""));
                 }
+                TempReg.Close();
             }
 
             txtDeviceName.Text = pDeviceName;
@@ -62,7 +63,7 @@ namespace POSManager
             }
 
             string subKey = "SOFTWARE\\OLEforRetail\\ServiceOPOS\\LineDisplay\\" + txtDeviceName.Text;
-            Registry.LocalMachine.CreateSubKey(subKey);
+            Registry.LocalMachine.CreateSubKey(subKey).Close();
             subKey = @"HKEY_LOCAL_MACHINE\" + subKey;
 
             Registry.SetValue(subKey, "", "WinPOS.LineDisplay.SO.22", RegistryValueKind.String);

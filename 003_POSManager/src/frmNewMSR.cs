@@ -95,7 +95,7 @@ namespace POSManager
             // The device name is the key name, so saving under an existing name reopens that key
             // and overwrites the values written here. Values left by an earlier model that are not
             // rewritten stay in the key.
-            Registry.LocalMachine.CreateSubKey(subKey);
+            Registry.LocalMachine.CreateSubKey(subKey).Close();
             // Registry.SetValue needs a full path that starts with the root key name, unlike the
             // relative path CreateSubKey takes.
             subKey = @"HKEY_LOCAL_MACHINE\" + subKey;
@@ -123,7 +123,7 @@ namespace POSManager
         private void GIGA_KB()
         {
             string subKey = "SOFTWARE\\OLEforRetail\\ServiceOPOS\\MSR\\" + txtDeviceName.Text;
-            Registry.LocalMachine.CreateSubKey(subKey);
+            Registry.LocalMachine.CreateSubKey(subKey).Close();
             subKey = @"HKEY_LOCAL_MACHINE\" + subKey;
 
             Registry.SetValue(subKey, "", "GIGATMS.OPOSMSR.Service", RegistryValueKind.String);
@@ -146,7 +146,7 @@ namespace POSManager
         private void GIGA_HID()
         {
             string subKey = "SOFTWARE\\OLEforRetail\\ServiceOPOS\\MSR\\" + txtDeviceName.Text;
-            Registry.LocalMachine.CreateSubKey(subKey);
+            Registry.LocalMachine.CreateSubKey(subKey).Close();
             subKey = @"HKEY_LOCAL_MACHINE\" + subKey;
 
             Registry.SetValue(subKey, "", "GIGATMS.OPOSMSR.Service", RegistryValueKind.String);
@@ -169,7 +169,7 @@ namespace POSManager
         private void IDT_KB()
         {
             string subKey = "SOFTWARE\\OLEforRetail\\ServiceOPOS\\MSR\\" + txtDeviceName.Text;
-            Registry.LocalMachine.CreateSubKey(subKey);
+            Registry.LocalMachine.CreateSubKey(subKey).Close();
             subKey = @"HKEY_LOCAL_MACHINE\" + subKey;
 
             Registry.SetValue(subKey, "", "IDTechMMII.USBKB", RegistryValueKind.String);
@@ -180,7 +180,7 @@ namespace POSManager
 
             // Connector settings go in a CONNECTOR subkey below the device key.
             subKey = "SOFTWARE\\OLEforRetail\\ServiceOPOS\\MSR\\" + txtDeviceName.Text + "\\CONNECTOR";
-            Registry.LocalMachine.CreateSubKey(subKey);
+            Registry.LocalMachine.CreateSubKey(subKey).Close();
             subKey = @"HKEY_LOCAL_MACHINE\" + subKey;
 
             Registry.SetValue(subKey, "CONNECTOR", "USBKB/0acd/2030", RegistryValueKind.String);
@@ -192,7 +192,7 @@ namespace POSManager
         private void IDT_HID()
         {
             string subKey = "SOFTWARE\\OLEforRetail\\ServiceOPOS\\MSR\\" + txtDeviceName.Text;
-            Registry.LocalMachine.CreateSubKey(subKey);
+            Registry.LocalMachine.CreateSubKey(subKey).Close();
             subKey = @"HKEY_LOCAL_MACHINE\" + subKey;
 
             Registry.SetValue(subKey, "", "IDTechMMII.USBHID", RegistryValueKind.String);
@@ -200,7 +200,7 @@ namespace POSManager
             Registry.SetValue(subKey, "DebugOnOff", "0", RegistryValueKind.DWord);
 
             subKey = "SOFTWARE\\OLEforRetail\\ServiceOPOS\\MSR\\" + txtDeviceName.Text + "\\CONNECTOR";
-            Registry.LocalMachine.CreateSubKey(subKey);
+            Registry.LocalMachine.CreateSubKey(subKey).Close();
             subKey = @"HKEY_LOCAL_MACHINE\" + subKey;
 
             Registry.SetValue(subKey, "CONNECTOR", "USBHID/0acd/2010", RegistryValueKind.String);
@@ -211,7 +211,7 @@ namespace POSManager
         private void MSR600U()
         {
             string subKey = "SOFTWARE\\OLEforRetail\\ServiceOPOS\\MSR\\" + txtDeviceName.Text;
-            Registry.LocalMachine.CreateSubKey(subKey);
+            Registry.LocalMachine.CreateSubKey(subKey).Close();
             subKey = @"HKEY_LOCAL_MACHINE\" + subKey;
             Registry.SetValue(subKey, "", "MSR.USB.1", RegistryValueKind.String);
             Registry.SetValue(subKey, "DeviceName", txtDeviceName.Text, RegistryValueKind.String);
@@ -329,6 +329,7 @@ namespace POSManager
                     {
                         cmbPort.Items.Add(Registry.GetValue(@"HKEY_LOCAL_MACHINE\HARDWARE\DEVICEMAP\SERIALCOMM", strPat, ""));
                     }
+                    TempReg.Close();
                 }
             }
             catch

@@ -42,7 +42,7 @@ namespace POSManager
             }
 
             string subKey = "SOFTWARE\\OLEforRetail\\ServiceOPOS\\Scanner\\" + txtDeviceName.Text;
-            Registry.LocalMachine.CreateSubKey(subKey);
+            Registry.LocalMachine.CreateSubKey(subKey).Close();
             subKey = @"HKEY_LOCAL_MACHINE\" + subKey;
 
             Registry.SetValue(subKey, "", "Opticon.ServiceObject", RegistryValueKind.String);

@@ -38,7 +38,7 @@ namespace FindVFD
             RegistryKey rk = Registry.LocalMachine;
             // CreateSubKey makes sure the key exists before SetValue writes Port; this needs write
             // access to HKEY_LOCAL_MACHINE.
-            rk.CreateSubKey(ServiceOPOS);
+            rk.CreateSubKey(ServiceOPOS).Close();
             ServiceOPOS = @"HKEY_LOCAL_MACHINE\" + ServiceOPOS;
 
             Registry.SetValue(ServiceOPOS, "Port", Port, RegistryValueKind.String);
